@@ -26,7 +26,7 @@ public class ParkingSpot : MonoBehaviour {
 	}
 	void Update () {
 		// car_parked makes this run once, because Update keeps running after timeScale is 0.
-		if (second_parked && !car_parked && saves.people_on) {
+		if (second_parked && !car_parked && saves.people_on && !saves.level_failed) {
 			// Below 1 counts as stopped, so rolling through the spot does not finish the level.
 			if(rigidbody.velocity.magnitude<1.0f){
 				AdmobAd.Instance().Init("ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX");

@@ -36,7 +36,6 @@ namespace UnityEngine {
 	public static class Application { public static int loadedLevel; }
 
 	public static class Resources {
-		// Prefabs are not written.
 		public static Object Load (string path) { return new Object { name = path }; }
 	}
 
