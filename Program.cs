@@ -1,4 +1,4 @@
-// Plays the engine's part in a level; each argument, name:speed, is a collider that the car passes.
+// Plays the engine's part in a level; each argument is a collider that the car passes (name:speed) or stays in (name).
 using UnityEngine;
 
 class Program {
@@ -16,15 +16,16 @@ class Program {
 		foreach (string step in args) {
 			string[] parts = step.Split (':');
 			Collider other = new Collider { name = parts[0], tag = parts[0] };
-			car.rigidbody.velocity.magnitude = float.Parse (parts[1]);
 			// Physics stops while the game is paused; Update goes on.
 			if (Time.timeScale > 0) {
 				car.SendMessage ("OnTriggerStay", other);
 			}
-			car.SendMessage ("Update");
-			if (Time.timeScale > 0) {
-				car.SendMessage ("OnTriggerExit", other);
+			if (parts.Length < 2) {
+				continue;
 			}
+			car.rigidbody.velocity.magnitude = float.Parse (parts[1]);
+			car.SendMessage ("Update");
+			car.SendMessage ("OnTriggerExit", other);
 		}
 		System.Console.WriteLine ("counter {0}, action {1}, parked {2}, failed {3}, level {4}", car.yourSprite.spriteName, car.saves.action_time, car.car_parked, car.saves.level_failed, PlayerPrefs.GetInt ("level"));
 	}

@@ -1,4 +1,4 @@
-// Stand-ins for the Unity engine, NGUI and AdMob (it shows no ads), with only what the scripts call.
+// Stand-ins for the Unity engine, NGUI and AdMob, with only what the scripts call.
 using System.Collections.Generic;
 using System.Reflection;
 
