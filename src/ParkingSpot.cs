@@ -61,8 +61,7 @@ public class ParkingSpot : MonoBehaviour {
 				wheel_obj.SetActive(false);
 				Object.Instantiate(Resources.Load("housead"));
 				audio.mute = true;
-				UnityEngine.GameObject a = UnityEngine.GameObject.Find("Action_cam");
-				a.SetActive(false);
+				GameObject.Find ("Action_cam").SetActive(false);
 				Time.timeScale = 0f;
 			}
 
